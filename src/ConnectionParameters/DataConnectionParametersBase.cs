@@ -1,0 +1,4 @@
+namespace DevExpress.DataAccess.ConnectionParameters {
+    public abstract class DataConnectionParametersBase {
+    }
+}

@@ -1,0 +1,5 @@
+namespace DevExpress.DataAccess.Native {
+    public interface INamedItem {
+        string Name { get; set; }
+    }
+}

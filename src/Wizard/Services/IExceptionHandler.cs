@@ -1,0 +1,7 @@
+using System;
+
+namespace DevExpress.DataAccess.Wizard.Services {
+    public interface IExceptionHandler {
+        void HandleException(Exception exception);
+    }
+}
