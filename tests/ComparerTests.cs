@@ -1,4 +1,5 @@
 using System.Linq;
+using DevExpress.DataAccess.ConnectionParameters;
 using DevExpress.DataAccess.EntityFramework;
 using DevExpress.DataAccess.Native;
 using DevExpress.Xpo.Helpers;
@@ -7,6 +8,7 @@ using Xunit;
 namespace Tests {
     public class ComparerTests {
         class OtherParameters : EFConnectionParameters { }
+        class PlainParameters : DataConnectionParametersBase { }
 
         static T Set<T>() where T : EFConnectionParameters, new() {
             return new T { ConnectionString = "cs", ConnectionStringName = "name" };
@@ -34,6 +36,7 @@ namespace Tests {
             other.ConnectionStringName = "other";
             Assert.False(comparer.Equals(set, other));
             Assert.False(comparer.Equals(set, Set<OtherParameters>()));
+            Assert.True(comparer.Equals(new PlainParameters(), new PlainParameters()));
         }
     }
 }

@@ -15,14 +15,15 @@ namespace DevExpress.DataAccess.Native {
             // Matching types are checked before the casts below, so both sides have the same
             // shape.
             if (y.GetType() != x.GetType()) return false;
-            // A direct cast throws InvalidCastException for any parameter type that does not
-            // implement IConnectionPage.
-            if (!Equals(((IConnectionPage)x).FileName, ((IConnectionPage)y).FileName)) return false;
-            if (!Equals(((IConnectionPage)x).Password, ((IConnectionPage)y).Password)) return false;
-            if (!Equals(((IConnectionPage)x).UserName, ((IConnectionPage)y).UserName)) return false;
-            if (!Equals(((IConnectionPage)x).ServerName, ((IConnectionPage)y).ServerName)) return false;
-            if (!Equals(((IConnectionPage)x).DatabaseName, ((IConnectionPage)y).DatabaseName)) return false;
-            if (((IConnectionPage)x).AuthType != ((IConnectionPage)y).AuthType) return false;
+            // Page fields are compared only for parameter types that implement IConnectionPage.
+            if (x is IConnectionPage) {
+                if (!Equals(((IConnectionPage)x).FileName, ((IConnectionPage)y).FileName)) return false;
+                if (!Equals(((IConnectionPage)x).Password, ((IConnectionPage)y).Password)) return false;
+                if (!Equals(((IConnectionPage)x).UserName, ((IConnectionPage)y).UserName)) return false;
+                if (!Equals(((IConnectionPage)x).ServerName, ((IConnectionPage)y).ServerName)) return false;
+                if (!Equals(((IConnectionPage)x).DatabaseName, ((IConnectionPage)y).DatabaseName)) return false;
+                if (((IConnectionPage)x).AuthType != ((IConnectionPage)y).AuthType) return false;
+            }
             var parametersX = x as EFConnectionParameters;
             var efParametersY = y as EFConnectionParameters; // using as not cast to prevent exception in case of when (x.GetType() == y.GetType())
             // The types already match, so efParametersY is non-null whenever parametersX is.
